@@ -32,7 +32,7 @@ namespace girlfriend.Tests
         public GameSession()
         {
             GameThread.Add(Run);
-            Frames(1);
+            Send(() => { });
         }
 
         /// <summary>
@@ -95,20 +95,6 @@ namespace girlfriend.Tests
                 int index = Array.IndexOf(PadButtons, button);
                 Send(() => SDL_JoystickSetVirtualButton(mPad, index, 1), () => SDL_JoystickSetVirtualButton(mPad, index, 0), () => { });
             }
-            return this;
-        }
-
-        /// <summary>
-        /// Lets the game run a number of frames with no input.
-        /// </summary>
-        public GameSession Frames(int count)
-        {
-            Action[] frames = new Action[count];
-            for (int i = 0; i < count; i++)
-            {
-                frames[i] = () => { };
-            }
-            Send(frames);
             return this;
         }
 
