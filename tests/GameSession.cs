@@ -16,7 +16,7 @@ using Xunit;
 namespace girlfriend.Tests
 {
     /// <summary>
-    /// Runs the real Game1 the way Program does, on a thread of its own, and lets a test press keys
+    /// Runs the real Game1 the way Program does, on the one game thread, and lets a test press keys
     /// and pad buttons through SDL's own event queue. Each press is held for exactly one frame.
     /// </summary>
     sealed class GameSession : IDisposable
