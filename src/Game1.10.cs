@@ -57,8 +57,8 @@ namespace girlfriend
 			// untouched.
 			if ((GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8 || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed) || Keyboard.GetState().IsKeyDown(Keys.Right))
 			{
-				// If Right is still held when the next screen's update runs, that screen sees it
-				// too. In igdialog4, Right leads to igend5.
+				// If Right is still held on the next update, Update holds igdialog4 back until it
+				// is let go, so that screen does not see this press.
 				mCurrentScreen = ScreenState.igdialog4;
 				beep.Play();
 
@@ -312,8 +312,8 @@ namespace girlfriend
 			#region menu      (Button B)
 			Gamepad = GamePad.GetState(mPlayerOne);
 			Buttons = Gamepad.Buttons;
-			// B returns to the menu. If B is still held when the menu runs its update, the menu
-			// sees the same press unless it waits for a release.
+			// B returns to the menu. If B is still held on the next update, Update holds the menu
+			// back until it is let go, so the menu does not see the same press.
 			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 				mCurrentScreen = ScreenState.menu;

@@ -50,14 +50,14 @@ namespace girlfriend
 
             }
             // B (pad) or the B key leaves this ending screen for the menu. The switch to the menu
-            // happens while B is still held, so whatever the menu does with B may also fire on a
-            // following frame unless that screen waits for a release.
+            // happens while B is still held, so Update holds the menu back until B is let go and
+            // the menu does not act on the same press.
             if (GamePad.GetState(mPlayerOne).Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
                 mCurrentScreen = ScreenState.menu;
                 // The beep plays once per frame while B is held on this screen. Because the screen
-                // changes in the same call, it normally sounds only once, since the next frame
-                // runs the menu handler instead.
+                // changes in the same call, it normally sounds only once, since later frames run
+                // the menu handler instead.
                 beep.Play();
                 // Music is paused, not stopped, so a later MediaPlayer.Resume can continue from
                 // the same position rather than restarting the song.
@@ -230,8 +230,8 @@ namespace girlfriend
             {
 
             }
-            // A is tested as held, not as newly pressed. If the next screen also advances on A,
-            // holding A can skip through several screens on consecutive frames.
+            // A is tested as held, not as newly pressed. Update holds the next screen back until
+            // A is let go, so holding A does not skip through several screens.
             if (GamePad.GetState(mPlayerOne).Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 // Screen order is fixed here: thdialog1 always leads to kthdialog1. Changing the

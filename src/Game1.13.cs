@@ -57,8 +57,8 @@ namespace girlfriend {
             }
 
             // Keyboard B and gamepad B both leave the ending. The screen switch comes before the
-            // sound cue. Because B is read as held, it may still be down when the menu screen is
-            // next updated.
+            // sound cue. Because B is read as held, Update holds the menu screen back until B is
+            // let go.
             if ((GamePad.GetState(mPlayerOne).Buttons.B == ButtonState.Pressed) || (Keyboard.GetState().IsKeyDown(Keys.B)))
             {
                 mCurrentScreen = ScreenState.menu;

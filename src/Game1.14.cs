@@ -28,8 +28,8 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8F || 
                 GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left))
             {
-                // Goes back to the first guide page. If Left is still held on the next frame, that
-                // page's own handler sees it, because this code does not wait for a release.
+                // Goes back to the first guide page. If Left is still held on the next frame,
+                // Update holds that page's own handler back until it is let go.
                 mCurrentScreen = ScreenState.book1;
                 // The sound plays on every frame the condition holds, so holding Left replays it
                 // until the screen changes.

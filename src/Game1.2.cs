@@ -16,11 +16,24 @@ namespace girlfriend
     public partial class Game1 : Game
     {
         /// <summary>
-        /// Input is read as held state each frame, with no edge detection. A key or stick still
-        /// held when a screen changes is seen again by the new screen on the next frame.
+        /// Input is read as held state each frame, with no edge detection. A screen that a handler
+        /// has just opened waits until every key, button and stick is let go, so the press that
+        /// opened it is not read again there.
         /// </summary>
         protected override void Update(GameTime gameTime)
         {
+            GamePadState heldPad = GamePad.GetState(mPlayerOne);
+            GamePadButtons heldButtons = heldPad.Buttons;
+            if (mCurrentScreen != mInputScreen && (Keyboard.GetState().GetPressedKeys().Length > 0
+                || heldButtons.A == ButtonState.Pressed || heldButtons.B == ButtonState.Pressed || heldButtons.X == ButtonState.Pressed
+                || heldButtons.Y == ButtonState.Pressed || heldButtons.Start == ButtonState.Pressed || heldButtons.Back == ButtonState.Pressed
+                || heldPad.DPad != new GamePadDPad() || heldPad.ThumbSticks.Left.X > 0.8 || heldPad.ThumbSticks.Left.X < -0.8
+                || heldPad.ThumbSticks.Left.Y > 0.8 || heldPad.ThumbSticks.Left.Y < -0.8))
+            {
+                base.Update(gameTime);
+                return;
+            }
+            mInputScreen = mCurrentScreen;
             // Each ScreenState value maps to exactly one handler. A state with no case here gets
             // no input handling and stays where it is.
             switch (mCurrentScreen)
@@ -475,8 +488,8 @@ namespace girlfriend
                         IsKeyDown(Keys.A))
                 {
                     mPlayerOne = (PlayerIndex)x;
-                    // Leaving the detect screen is what stops the scan. Any later frame with A
-                    // held now runs the menu handler, not this loop.
+                    // Leaving the detect screen is what stops the scan. Any later frame, once A is
+                    // let go, runs the menu handler, not this loop.
                     mCurrentScreen = ScreenState.menu;
                     // The title tune starts only here. Each route's first screen pauses it, and a
                     // failed ending replaces it with failtune.

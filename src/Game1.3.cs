@@ -24,8 +24,8 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).Buttons.Back == ButtonState.Pressed)
                 Exit();
             // Input is read as a held level, not as a press edge. A choice therefore fires on
-            // every frame the input stays down, and the screen it leads to sees the same held
-            // input on the next frame. The stick must pass 0.8 of its full travel, so a light
+            // every frame the input stays down, but Update holds the screen it leads to back
+            // until the input is let go. The stick must pass 0.8 of its full travel, so a light
             // touch does nothing. A diagonal such as X = 0.85, Y = 0.85 counts as both Up and
             // Right.
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8f
@@ -345,7 +345,7 @@ namespace girlfriend
 
             }
             // A is read as a held level, like the directions. It keeps the screen on kpdialog1
-            // only because kpdialog1 is expected to react to directions, not to A.
+            // because kpdialog1 waits until A is let go and reacts to directions, not to A.
             if (GamePad.GetState(mPlayerOne).Buttons.A == ButtonState.Pressed
                 || Keyboard.GetState().IsKeyDown(Keys.A))
             {

@@ -31,9 +31,9 @@ namespace girlfriend
           mCurrentPadState = GamePad.GetState(mPlayerOne);
           mCurrentPadButtons = mCurrentPadState.Buttons;
           // Pad A and the keyboard A key are treated the same. A is read as held, not as a fresh
-          // press. A press that lasts several frames is therefore still down when the next
-          // screen's handler runs, and any handler that acts on A will see it too unless it waits
-          // for release.
+          // press. A press that lasts several frames is therefore still down after the screen
+          // changes, so Update holds the next screen's handler back until A is let go and that
+          // handler does not see it.
           if(mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
           {
              mCurrentScreen = ScreenState.kedialog6;

@@ -44,7 +44,7 @@ namespace girlfriend
                 MediaPlayer.Play(failtune);
             }
             // Input is read as held state, not as a fresh press. A direction still held on the
-            // next frame is read again by whichever screen is current then.
+            // next frame is not read by the screen it leads to; Update waits until it is let go.
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > .8 || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)
                )
             {

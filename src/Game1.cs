@@ -132,6 +132,12 @@ namespace girlfriend
         /// read it before then.
         /// </summary>
         ScreenState mCurrentScreen;
+
+        /// <summary>
+        /// The screen whose handler ran last. Update compares it with mCurrentScreen to find a
+        /// screen that has just opened.
+        /// </summary>
+        ScreenState mInputScreen;
  
         /// <summary>
         /// Stores which controller the player uses; it is not assigned anywhere in this file.

@@ -69,6 +69,22 @@ namespace girlfriend.Tests
         }
 
         /// <summary>
+        /// Holds a key down for several frames, as a person's press does.
+        /// </summary>
+        public GameSession Hold(Keys key, int frames)
+        {
+            Action[] held = new Action[frames + 2];
+            for (int i = 0; i < held.Length; i++)
+            {
+                held[i] = () => { };
+            }
+            held[0] = () => PushKey(0x300, key);
+            held[frames] = () => PushKey(0x301, key);
+            Send(held);
+            return this;
+        }
+
+        /// <summary>
         /// Plugs SDL's virtual pad in; it becomes PlayerIndex.One.
         /// </summary>
         public GameSession AttachPad()

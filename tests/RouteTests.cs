@@ -77,6 +77,15 @@ namespace girlfriend.Tests
         }
 
         [Fact]
+        public void BHeldForSeveralFramesOnAnEndingStopsAtTheTitleMenu()
+        {
+            using (GameSession game = OnRouteMenu().Press(Keys.Right, Keys.A, Keys.Right).Hold(Keys.B, 6))
+            {
+                Assert.Equal("menu", game.Screen);
+            }
+        }
+
+        [Fact]
         public void FirstAnswerScreenBGoesBackToControllerDetect()
         {
             using (GameSession game = OnRouteMenu().Press(Keys.Up, Keys.A, Keys.B))
