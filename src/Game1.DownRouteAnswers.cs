@@ -40,7 +40,6 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 // Input is read as held state, not as a fresh press, so this runs on every frame
@@ -49,7 +48,6 @@ namespace girlfriend
                 mCurrentScreen = Game1.ScreenState.kthdialog5;
                 beep.Play();
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
@@ -76,14 +74,12 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 // A held A stops here as well, because kthdialog6 does nothing on A.
                 mCurrentScreen = Game1.ScreenState.kthdialog6;
                 beep.Play();
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
@@ -111,7 +107,6 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 mCurrentScreen = Game1.ScreenState.thend8;
@@ -119,7 +114,6 @@ namespace girlfriend
                 // when the closing song starts.
                 MediaPlayer.Play(thsong);
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
@@ -158,11 +152,9 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
@@ -194,11 +186,9 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
@@ -232,11 +222,9 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
@@ -268,11 +256,9 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
@@ -304,11 +290,9 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
@@ -349,11 +333,9 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
             }
-            GamePadOne = GamePad.GetState(mPlayerOne);
             if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }

@@ -35,10 +35,6 @@ namespace girlfriend
                 // until the screen changes.
                 beep.Play();
             }
-            // The pad is read again here instead of reusing the snapshot above. Both reads come
-            // from the same frame's polling, so they normally agree.
-            gamePadState = GamePad.GetState(mPlayerOne);
-            gamePadButtons = gamePadState.Buttons;
             // This check runs after the Left branch and is not an else. If Left and A are both
             // down in one frame, the screen becomes menu, because this later assignment wins, and
             // the beep plays twice.
@@ -61,8 +57,6 @@ namespace girlfriend
             // Back exits from this screen as well. Exit is only a request, and the menu check
             // below still runs this frame.
             if (gamePadButtons.Back == ButtonState.Pressed) this.Exit();
-            gamePadState = GamePad.GetState(mPlayerOne);
-            gamePadButtons = gamePadState.Buttons;
             // The pad needs Y to leave this screen, but the keyboard uses A. Either one returns to
             // the menu.
             if (gamePadButtons.Y == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))

@@ -232,10 +232,6 @@ namespace girlfriend
             GamePadButtons buttonsOne = currentStateOne.Buttons;
         
             if (buttonsOne.Back == ButtonState.Pressed) this.Exit();
-            // The pad state is read a second time after the Back test. Only this second reading
-            // decides the B check.
-            currentStateOne = GamePad.GetState(mPlayerOne);
-            buttonsOne = currentStateOne.Buttons;
             // B works from the gamepad or the keyboard, but Back is read only from the gamepad.
             if (buttonsOne.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
@@ -256,8 +252,6 @@ namespace girlfriend
             GamePadButtons buttonsOne = currentStateOne.Buttons;
         
             if (buttonsOne.Back == ButtonState.Pressed) this.Exit();
-            currentStateOne = GamePad.GetState(mPlayerOne);
-            buttonsOne = currentStateOne.Buttons;
             if (buttonsOne.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
                 this.mCurrentScreen = ScreenState.menu;

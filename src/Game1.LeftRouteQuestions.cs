@@ -26,10 +26,6 @@ namespace girlfriend
           if(GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
           if(GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
           if(GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-          // The pad is read again here, so the A test uses the state at this moment, not the
-          // snapshot taken for Back.
-          mCurrentPadState = GamePad.GetState(mPlayerOne);
-          mCurrentPadButtons = mCurrentPadState.Buttons;
           // Pad A and the keyboard A key are treated the same. A is read as held, not as a fresh
           // press. A press that lasts several frames is therefore still down after the screen
           // changes, so Update holds the next screen's handler back until A is let go and that
@@ -42,8 +38,6 @@ namespace girlfriend
              // beep.
              beep.Play();
           }
-          mCurrentPadState = GamePad.GetState(mPlayerOne);
-          mCurrentPadButtons = mCurrentPadState.Buttons;
           // B, whether on the pad or the keyboard, is read on this screen but leaves the current
           // screen unchanged. Only the ending screen gives B an effect.
           if(mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
@@ -64,16 +58,12 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             // Holding A keeps this condition true on every frame it is polled, not just the first.
             if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 mCurrentScreen = ScreenState.kedialog7;
                 beep.Play();
             }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
@@ -93,8 +83,6 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 // The screen changes in the same frame the song starts, so the ending screen's
@@ -102,8 +90,6 @@ namespace girlfriend
                 mCurrentScreen = ScreenState.eend11;
                 MediaPlayer.Play(esong);
             }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
@@ -125,13 +111,9 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             // On the ending screen, A is read but does nothing. The player has to press B to
             // leave, so the A press that reached this screen does not skip past it.
             if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A)) { }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
                 // The screen is switched before the sound calls, so the next update is already
@@ -158,15 +140,11 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 mCurrentScreen = ScreenState.kedialog1;
                 beep.Play();
             }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
@@ -184,15 +162,11 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 mCurrentScreen = ScreenState.kedialog2;
                 beep.Play();
             }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
@@ -210,15 +184,11 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 mCurrentScreen = ScreenState.kedialog3;
                 beep.Play();
             }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
@@ -236,15 +206,11 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 mCurrentScreen = ScreenState.kedialog4;
                 beep.Play();
             }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
@@ -262,15 +228,11 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 mCurrentScreen = ScreenState.kedialog5;
                 beep.Play();
             }
-            mCurrentPadState = GamePad.GetState(mPlayerOne);
-            mCurrentPadButtons = mCurrentPadState.Buttons;
             if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }

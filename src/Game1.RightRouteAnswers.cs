@@ -71,10 +71,7 @@ namespace girlfriend
 			}
 			#endregion
 			#region menu      
-			// The pad state is read again here rather than reused, so A and B are judged on a
-			// fresh poll. On the keyboard, the A and B keys stand in for the pad buttons.
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
+			// On the keyboard, the A and B keys stand in for the pad buttons.
 			// A does nothing during dialogue. Only the ending screens act on a face button.
 			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
@@ -82,8 +79,6 @@ namespace girlfriend
 			}
 			#endregion
 			#region exit      (Button B)
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			// B is not wired up on dialogue steps. Quitting from here is done only with Back.
 			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
@@ -140,16 +135,12 @@ namespace girlfriend
 			}
 			#endregion
 			#region menu      
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 
 			}
 			#endregion
 			#region exit      (Button B)
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 
@@ -196,16 +187,12 @@ namespace girlfriend
 			}
 			#endregion
 			#region menu      
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 
 			}
 			#endregion
 			#region exit      (Button B)
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 
@@ -253,16 +240,12 @@ namespace girlfriend
 			}
 			#endregion
 			#region menu      
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 
 			}
 			#endregion
 			#region exit      (Button B)
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 
@@ -303,15 +286,11 @@ namespace girlfriend
 			}
 			#endregion
 			#region Button A
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 			}
 			#endregion
 			#region menu      (Button B)
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			// B returns to the menu. If B is still held on the next update, Update holds the menu
 			// back until it is let go, so the menu does not see the same press.
 			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
@@ -358,15 +337,11 @@ namespace girlfriend
 			}
 			#endregion
 			#region Button A
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 			}
 			#endregion
 			#region menu      (Button B)
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 				mCurrentScreen = ScreenState.menu;
@@ -408,15 +383,11 @@ namespace girlfriend
 			}
 			#endregion
 			#region Button A
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 			}
 			#endregion
 			#region menu      (Button B)
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 				mCurrentScreen = ScreenState.menu;
@@ -458,15 +429,11 @@ namespace girlfriend
 			}
 			#endregion
 			#region Button A
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 			}
 			#endregion
 			#region menu      (Button B)
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 				mCurrentScreen = ScreenState.menu;
@@ -509,15 +476,11 @@ namespace girlfriend
 			}
 			#endregion
 			#region Button A
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 			}
 			#endregion
 			#region menu      (Button B)
-			Gamepad = GamePad.GetState(mPlayerOne);
-			Buttons = Gamepad.Buttons;
 			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 				mCurrentScreen = ScreenState.menu;

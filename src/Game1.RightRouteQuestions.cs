@@ -28,13 +28,9 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left))) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8 || (GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right))) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))) { }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             // The answer screen ignores A, so an A still held on the next frame does not skip past
             // it.
             if (buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A)) { mCurrentScreen = ScreenState.kigdialog1; beep.Play(); }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B)) { }
         }
 
@@ -46,11 +42,7 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left))) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8 || (GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right))) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))) { }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A)) { mCurrentScreen = ScreenState.kigdialog2; beep.Play(); }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B)) { }
         }
 
@@ -62,11 +54,7 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left))) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8 || (GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right))) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))) { }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A)) { mCurrentScreen = ScreenState.kigdialog3; beep.Play(); }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B)) { }
         }
 
@@ -78,11 +66,7 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left))) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8 || (GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right))) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))) { }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A)) { mCurrentScreen = ScreenState.kigdialog4; beep.Play(); }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B)) { }
         }
 
@@ -94,11 +78,7 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left))) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8 || (GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right))) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))) { }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A)) { mCurrentScreen = ScreenState.kigdialog5; beep.Play(); }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B)) { }
         }
 
@@ -110,11 +90,7 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left))) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8 || (GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right))) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))) { }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A)) { mCurrentScreen = ScreenState.kigdialog6; beep.Play(); }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B)) { }
         }
 
@@ -130,13 +106,9 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left))) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8 || (GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right))) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))) { }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             // No beep plays here; the song starts instead. MediaPlayer.Play replaces whatever song
             // MediaPlayer is already playing, including failtune.
             if (buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A)) { mCurrentScreen = ScreenState.igend10; MediaPlayer.Play(igsong); }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B)) { }
         }
 
@@ -158,11 +130,7 @@ namespace girlfriend
             // this later assignment decides the screen, and two beeps play.
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8 || (GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right))) { mCurrentScreen = ScreenState.igend1; beep.Play(); MediaPlayer.Play(failtune); }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))) { }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A)) { }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B)) { }
         }
 
@@ -182,11 +150,7 @@ namespace girlfriend
             // igdialog3 rather than the failure ending.
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8 || (GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right))) { mCurrentScreen = ScreenState.igdialog3; beep.Play(); }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8 || (GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))) { }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A)) { }
-            state = GamePad.GetState(mPlayerOne);
-            buttons = state.Buttons;
             if (buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B)) { }
         }
     }
