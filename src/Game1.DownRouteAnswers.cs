@@ -20,10 +20,10 @@ namespace girlfriend
         /// </summary>
         private void Updatethdialog5Screen()
         {
-            GamePadState GamePadOne = GamePad.GetState(mPlayerOne);
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
             // Exit only asks the game to close. The rest of this method still runs in the same
             // frame, so an A press read below can still switch the screen.
-            if (GamePadOne.Buttons.Back == ButtonState.Pressed)
+            if (gamePadState.Buttons.Back == ButtonState.Pressed)
                 this.Exit();
 
             // Stick axes run from -1 to 1, with positive Y meaning up. A value past 0.8 means the
@@ -40,7 +40,7 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadState.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 // Input is read as held state, not as a fresh press, so this runs on every frame
                 // while A is down. The next screen does nothing on A, so a held A stops there
@@ -48,7 +48,7 @@ namespace girlfriend
                 mCurrentScreen = Game1.ScreenState.kthdialog5;
                 beep.Play();
             }
-            if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadState.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }
@@ -58,8 +58,8 @@ namespace girlfriend
         /// </summary>
         private void Updatethdialog6Screen()
         {
-            GamePadState GamePadOne = GamePad.GetState(mPlayerOne);
-            if (GamePadOne.Buttons.Back == ButtonState.Pressed)
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            if (gamePadState.Buttons.Back == ButtonState.Pressed)
                 this.Exit();
 
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8F || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up))
@@ -74,13 +74,13 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadState.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 // A held A stops here as well, because kthdialog6 does nothing on A.
                 mCurrentScreen = Game1.ScreenState.kthdialog6;
                 beep.Play();
             }
-            if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadState.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }
@@ -91,8 +91,8 @@ namespace girlfriend
         /// </summary>
         private void Updatethdialog7Screen()
         {
-            GamePadState GamePadOne = GamePad.GetState(mPlayerOne);
-            if (GamePadOne.Buttons.Back == ButtonState.Pressed)
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            if (gamePadState.Buttons.Back == ButtonState.Pressed)
                 this.Exit();
 
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8F || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up))
@@ -107,14 +107,14 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadState.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 mCurrentScreen = Game1.ScreenState.thend8;
                 // MediaPlayer.Play replaces whatever song is playing, so any earlier song stops
                 // when the closing song starts.
                 MediaPlayer.Play(thsong);
             }
-            if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadState.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }
@@ -125,8 +125,8 @@ namespace girlfriend
         /// </summary>
         private void Updatekthdialog1Screen()
         {
-            GamePadState GamePadOne = GamePad.GetState(mPlayerOne);
-            if (GamePadOne.Buttons.Back == ButtonState.Pressed)
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            if (gamePadState.Buttons.Back == ButtonState.Pressed)
                 this.Exit();
 
             // The branches are not chained with else. When several directions are held in one
@@ -152,10 +152,10 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadState.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
             }
-            if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadState.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }
@@ -165,8 +165,8 @@ namespace girlfriend
         /// </summary>
         private void Updatekthdialog2Screen()
         {
-            GamePadState GamePadOne = GamePad.GetState(mPlayerOne);
-            if (GamePadOne.Buttons.Back == ButtonState.Pressed)
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            if (gamePadState.Buttons.Back == ButtonState.Pressed)
                 this.Exit();
 
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8F || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up))
@@ -186,10 +186,10 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadState.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
             }
-            if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadState.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }
@@ -200,8 +200,8 @@ namespace girlfriend
         /// </summary>
         private void Updatekthdialog3Screen()
         {
-            GamePadState GamePadOne = GamePad.GetState(mPlayerOne);
-            if (GamePadOne.Buttons.Back == ButtonState.Pressed)
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            if (gamePadState.Buttons.Back == ButtonState.Pressed)
                 this.Exit();
 
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8F || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up))
@@ -222,10 +222,10 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadState.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
             }
-            if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadState.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }
@@ -235,8 +235,8 @@ namespace girlfriend
         /// </summary>
         private void Updatekthdialog4Screen()
         {
-            GamePadState GamePadOne = GamePad.GetState(mPlayerOne);
-            if (GamePadOne.Buttons.Back == ButtonState.Pressed)
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            if (gamePadState.Buttons.Back == ButtonState.Pressed)
                 this.Exit();
 
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8F || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up))
@@ -256,10 +256,10 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadState.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
             }
-            if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadState.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }
@@ -269,8 +269,8 @@ namespace girlfriend
         /// </summary>
         private void Updatekthdialog5Screen()
         {
-            GamePadState GamePadOne = GamePad.GetState(mPlayerOne);
-            if (GamePadOne.Buttons.Back == ButtonState.Pressed)
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            if (gamePadState.Buttons.Back == ButtonState.Pressed)
                 this.Exit();
 
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8F || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up))
@@ -290,10 +290,10 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadState.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
             }
-            if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadState.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }
@@ -304,8 +304,8 @@ namespace girlfriend
         /// </summary>
         private void Updatekthdialog6Screen()
         {
-            GamePadState GamePadOne = GamePad.GetState(mPlayerOne);
-            if (GamePadOne.Buttons.Back == ButtonState.Pressed)
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            if (gamePadState.Buttons.Back == ButtonState.Pressed)
                 this.Exit();
 
             // Up is checked before Left and Right. If Up is held together with a side direction,
@@ -333,10 +333,10 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
             {
             }
-            if (GamePadOne.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadState.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
             }
-            if (GamePadOne.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadState.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }

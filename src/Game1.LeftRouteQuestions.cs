@@ -14,11 +14,11 @@ namespace girlfriend
         /// </summary>
         private void Updateedialog6Screen()
         {
-          GamePadState mCurrentPadState = GamePad.GetState(mPlayerOne);
-          GamePadButtons mCurrentPadButtons = mCurrentPadState.Buttons;
+          GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+          GamePadButtons gamePadButtons = gamePadState.Buttons;
           // Back is checked before anything else. Exit only asks the game loop to stop, so the
           // checks below still run for the rest of this frame.
-          if(mCurrentPadButtons.Back == ButtonState.Pressed) { this.Exit(); }
+          if(gamePadButtons.Back == ButtonState.Pressed) { this.Exit(); }
           // The stick counts as a direction only past 0.8 of its full -1 to 1 range. For example,
           // Y = 0.85 counts as up and Y = 0.7 does not. In XNA, positive Y is up, so Down uses Y <
           // -0.8. A D-pad press or the arrow key gives the same result.
@@ -30,7 +30,7 @@ namespace girlfriend
           // press. A press that lasts several frames is therefore still down after the screen
           // changes, so Update holds the next screen's handler back until A is let go and that
           // handler does not see it.
-          if(mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+          if(gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
           {
              mCurrentScreen = ScreenState.kedialog6;
              // The beep is started after the screen is switched. SoundEffect.Play fires and
@@ -40,7 +40,7 @@ namespace girlfriend
           }
           // B, whether on the pad or the keyboard, is read on this screen but leaves the current
           // screen unchanged. Only the ending screen gives B an effect.
-          if(mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+          if(gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
           {
           }
 }
@@ -51,20 +51,20 @@ namespace girlfriend
         /// </summary>
         private void Updateedialog7Screen()
         {
-            GamePadState mCurrentPadState = GamePad.GetState(mPlayerOne);
-            GamePadButtons mCurrentPadButtons = mCurrentPadState.Buttons;
-            if (mCurrentPadButtons.Back == ButtonState.Pressed) { this.Exit(); }
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
+            if (gamePadButtons.Back == ButtonState.Pressed) { this.Exit(); }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8f || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
             // Holding A keeps this condition true on every frame it is polled, not just the first.
-            if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 mCurrentScreen = ScreenState.kedialog7;
                 beep.Play();
             }
-            if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }
@@ -76,21 +76,21 @@ namespace girlfriend
         /// </summary>
         private void Updateedialog8Screen()
         {
-            GamePadState mCurrentPadState = GamePad.GetState(mPlayerOne);
-            GamePadButtons mCurrentPadButtons = mCurrentPadState.Buttons;
-            if (mCurrentPadButtons.Back == ButtonState.Pressed) { this.Exit(); }
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
+            if (gamePadButtons.Back == ButtonState.Pressed) { this.Exit(); }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8f || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-            if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 // The screen changes in the same frame the song starts, so the ending screen's
                 // first update already has the music running.
                 mCurrentScreen = ScreenState.eend11;
                 MediaPlayer.Play(esong);
             }
-            if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }
@@ -103,18 +103,18 @@ namespace girlfriend
         /// </summary>
         private void Updatepend13Screen()
         {
-            GamePadState mCurrentPadState = GamePad.GetState(mPlayerOne);
-            GamePadButtons mCurrentPadButtons = mCurrentPadState.Buttons;
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
             // Back still quits here, even while the ending music is playing.
-            if (mCurrentPadButtons.Back == ButtonState.Pressed) { this.Exit(); }
+            if (gamePadButtons.Back == ButtonState.Pressed) { this.Exit(); }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8f || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
             // On the ending screen, A is read but does nothing. The player has to press B to
             // leave, so the A press that reached this screen does not skip past it.
-            if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A)) { }
-            if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A)) { }
+            if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
                 // The screen is switched before the sound calls, so the next update is already
                 // routed to the menu handler whatever the audio calls do.
@@ -129,23 +129,23 @@ namespace girlfriend
         /// </summary>
         private void Updateedialog1Screen()
         {
-            GamePadState mCurrentPadState = GamePad.GetState(mPlayerOne);
-            GamePadButtons mCurrentPadButtons = mCurrentPadState.Buttons;
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
             // Back quits from every dialogue screen, so the game can be left at any point in the
             // story.
-            if (mCurrentPadButtons.Back == ButtonState.Pressed) { this.Exit(); }
+            if (gamePadButtons.Back == ButtonState.Pressed) { this.Exit(); }
             // The same 0.8 dead zone applies to all four directions. Small stick drift near the
             // centre is ignored.
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8f || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-            if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 mCurrentScreen = ScreenState.kedialog1;
                 beep.Play();
             }
-            if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }
@@ -155,19 +155,19 @@ namespace girlfriend
         /// </summary>
         private void Updateedialog2Screen()
         {
-            GamePadState mCurrentPadState = GamePad.GetState(mPlayerOne);
-            GamePadButtons mCurrentPadButtons = mCurrentPadState.Buttons;
-            if (mCurrentPadButtons.Back == ButtonState.Pressed) { this.Exit(); }
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
+            if (gamePadButtons.Back == ButtonState.Pressed) { this.Exit(); }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8f || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-            if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 mCurrentScreen = ScreenState.kedialog2;
                 beep.Play();
             }
-            if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }
@@ -177,19 +177,19 @@ namespace girlfriend
         /// </summary>
         private void Updateedialog3Screen()
         {
-            GamePadState mCurrentPadState = GamePad.GetState(mPlayerOne);
-            GamePadButtons mCurrentPadButtons = mCurrentPadState.Buttons;
-            if (mCurrentPadButtons.Back == ButtonState.Pressed) { this.Exit(); }
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
+            if (gamePadButtons.Back == ButtonState.Pressed) { this.Exit(); }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8f || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-            if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 mCurrentScreen = ScreenState.kedialog3;
                 beep.Play();
             }
-            if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }
@@ -199,19 +199,19 @@ namespace girlfriend
         /// </summary>
         private void Updateedialog4Screen()
         {
-            GamePadState mCurrentPadState = GamePad.GetState(mPlayerOne);
-            GamePadButtons mCurrentPadButtons = mCurrentPadState.Buttons;
-            if (mCurrentPadButtons.Back == ButtonState.Pressed) { this.Exit(); }
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
+            if (gamePadButtons.Back == ButtonState.Pressed) { this.Exit(); }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8f || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-            if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 mCurrentScreen = ScreenState.kedialog4;
                 beep.Play();
             }
-            if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }
@@ -221,19 +221,19 @@ namespace girlfriend
         /// </summary>
         private void Updateedialog5Screen()
         {
-            GamePadState mCurrentPadState = GamePad.GetState(mPlayerOne);
-            GamePadButtons mCurrentPadButtons = mCurrentPadState.Buttons;
-            if (mCurrentPadButtons.Back == ButtonState.Pressed) { this.Exit(); }
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
+            if (gamePadButtons.Back == ButtonState.Pressed) { this.Exit(); }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8f || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8f || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8f || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right)) { }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8f || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down)) { }
-            if (mCurrentPadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+            if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 mCurrentScreen = ScreenState.kedialog5;
                 beep.Play();
             }
-            if (mCurrentPadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+            if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
             {
             }
         }

@@ -22,12 +22,12 @@ namespace girlfriend
 		{
 			// Input is polled as held state with no comparison to the previous update. Every
 			// update that sees a direction still down repeats its branch, including beep.Play().
-			GamePadState Gamepad = GamePad.GetState(mPlayerOne);
+			GamePadState gamePadState = GamePad.GetState(mPlayerOne);
 
-			GamePadButtons Buttons = Gamepad.Buttons;
+			GamePadButtons gamePadButtons = gamePadState.Buttons;
 			// Exit() does not leave this method. The direction checks below still run in the same
 			// update and can still change mCurrentScreen.
-			if (Buttons.Back == ButtonState.Pressed)
+			if (gamePadButtons.Back == ButtonState.Pressed)
 			{
 				Exit();
 			}
@@ -73,14 +73,14 @@ namespace girlfriend
 			#region menu      
 			// On the keyboard, the A and B keys stand in for the pad buttons.
 			// A does nothing during dialogue. Only the ending screens act on a face button.
-			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+			if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 
 			}
 			#endregion
 			#region exit      (Button B)
 			// B is not wired up on dialogue steps. Quitting from here is done only with Back.
-			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+			if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 
 			}
@@ -93,10 +93,10 @@ namespace girlfriend
 		/// </summary>
 		private void Updatekigdialog4Screen()
 		{
-			GamePadState Gamepad = GamePad.GetState(mPlayerOne);
+			GamePadState gamePadState = GamePad.GetState(mPlayerOne);
 
-			GamePadButtons Buttons = Gamepad.Buttons;
-			if (Buttons.Back == ButtonState.Pressed)
+			GamePadButtons gamePadButtons = gamePadState.Buttons;
+			if (gamePadButtons.Back == ButtonState.Pressed)
 			{
 				Exit();
 			}
@@ -135,13 +135,13 @@ namespace girlfriend
 			}
 			#endregion
 			#region menu      
-			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+			if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 
 			}
 			#endregion
 			#region exit      (Button B)
-			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+			if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 
 			}
@@ -152,10 +152,10 @@ namespace girlfriend
 		/// </summary>
 		private void Updatekigdialog5Screen()
 		{
-			GamePadState Gamepad = GamePad.GetState(mPlayerOne);
+			GamePadState gamePadState = GamePad.GetState(mPlayerOne);
 
-			GamePadButtons Buttons = Gamepad.Buttons;
-			if (Buttons.Back == ButtonState.Pressed)
+			GamePadButtons gamePadButtons = gamePadState.Buttons;
+			if (gamePadButtons.Back == ButtonState.Pressed)
 			{
 				Exit();
 			}
@@ -187,13 +187,13 @@ namespace girlfriend
 			}
 			#endregion
 			#region menu      
-			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+			if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 
 			}
 			#endregion
 			#region exit      (Button B)
-			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+			if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 
 			}
@@ -204,10 +204,10 @@ namespace girlfriend
 		/// </summary>
 		private void Updatekigdialog6Screen()
 		{
-			GamePadState Gamepad = GamePad.GetState(mPlayerOne);
+			GamePadState gamePadState = GamePad.GetState(mPlayerOne);
 
-			GamePadButtons Buttons = Gamepad.Buttons;
-			if (Buttons.Back == ButtonState.Pressed)
+			GamePadButtons gamePadButtons = gamePadState.Buttons;
+			if (gamePadButtons.Back == ButtonState.Pressed)
 			{
 				Exit();
 			}
@@ -240,13 +240,13 @@ namespace girlfriend
 			}
 			#endregion
 			#region menu      
-			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+			if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 
 			}
 			#endregion
 			#region exit      (Button B)
-			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+			if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 
 			}
@@ -258,9 +258,9 @@ namespace girlfriend
 		/// </summary>
 		private void Updateigend1Screen()
 		{
-			GamePadState Gamepad = GamePad.GetState(mPlayerOne);
-			GamePadButtons Buttons = Gamepad.Buttons;
-			if (Buttons.Back == ButtonState.Pressed)
+			GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+			GamePadButtons gamePadButtons = gamePadState.Buttons;
+			if (gamePadButtons.Back == ButtonState.Pressed)
 			{
 				Exit();
 			}
@@ -286,14 +286,14 @@ namespace girlfriend
 			}
 			#endregion
 			#region Button A
-			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+			if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 			}
 			#endregion
 			#region menu      (Button B)
 			// B returns to the menu. If B is still held on the next update, Update holds the menu
 			// back until it is let go, so the menu does not see the same press.
-			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+			if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 				mCurrentScreen = ScreenState.menu;
 				beep.Play();
@@ -309,9 +309,9 @@ namespace girlfriend
 		/// </summary>
 		private void Updateigend2Screen()
 		{
-			GamePadState Gamepad = GamePad.GetState(mPlayerOne);
-			GamePadButtons Buttons = Gamepad.Buttons;
-			if (Buttons.Back == ButtonState.Pressed)
+			GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+			GamePadButtons gamePadButtons = gamePadState.Buttons;
+			if (gamePadButtons.Back == ButtonState.Pressed)
 			{
 				Exit();
 			}
@@ -337,12 +337,12 @@ namespace girlfriend
 			}
 			#endregion
 			#region Button A
-			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+			if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 			}
 			#endregion
 			#region menu      (Button B)
-			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+			if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 				mCurrentScreen = ScreenState.menu;
 				beep.Play();
@@ -355,9 +355,9 @@ namespace girlfriend
 		/// </summary>
 		private void Updateigend3Screen()
 		{
-			GamePadState Gamepad = GamePad.GetState(mPlayerOne);
-			GamePadButtons Buttons = Gamepad.Buttons;
-			if (Buttons.Back == ButtonState.Pressed)
+			GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+			GamePadButtons gamePadButtons = gamePadState.Buttons;
+			if (gamePadButtons.Back == ButtonState.Pressed)
 			{
 				Exit();
 			}
@@ -383,12 +383,12 @@ namespace girlfriend
 			}
 			#endregion
 			#region Button A
-			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+			if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 			}
 			#endregion
 			#region menu      (Button B)
-			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+			if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 				mCurrentScreen = ScreenState.menu;
 				beep.Play();
@@ -401,9 +401,9 @@ namespace girlfriend
 		/// </summary>
 		private void Updateigend4Screen()
 		{
-			GamePadState Gamepad = GamePad.GetState(mPlayerOne);
-			GamePadButtons Buttons = Gamepad.Buttons;
-			if (Buttons.Back == ButtonState.Pressed)
+			GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+			GamePadButtons gamePadButtons = gamePadState.Buttons;
+			if (gamePadButtons.Back == ButtonState.Pressed)
 			{
 				Exit();
 			}
@@ -429,12 +429,12 @@ namespace girlfriend
 			}
 			#endregion
 			#region Button A
-			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+			if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 			}
 			#endregion
 			#region menu      (Button B)
-			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+			if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 				mCurrentScreen = ScreenState.menu;
 				beep.Play();
@@ -448,9 +448,9 @@ namespace girlfriend
 		/// </summary>
 		private void Updateigend5Screen()
 		{
-			GamePadState Gamepad = GamePad.GetState(mPlayerOne);
-			GamePadButtons Buttons = Gamepad.Buttons;
-			if (Buttons.Back == ButtonState.Pressed)
+			GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+			GamePadButtons gamePadButtons = gamePadState.Buttons;
+			if (gamePadButtons.Back == ButtonState.Pressed)
 			{
 				Exit();
 			}
@@ -476,12 +476,12 @@ namespace girlfriend
 			}
 			#endregion
 			#region Button A
-			if (Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
+			if (gamePadButtons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
 			{
 			}
 			#endregion
 			#region menu      (Button B)
-			if (Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
+			if (gamePadButtons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
 			{
 				mCurrentScreen = ScreenState.menu;
 				beep.Play();

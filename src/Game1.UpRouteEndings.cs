@@ -21,13 +21,13 @@ namespace girlfriend
         {
             // Only the Back test reads this snapshot. Every check below calls GamePad.GetState
             // again, so it takes its own fresh reading.
-            GamePadState mGamepad = GamePad.GetState(mPlayerOne);
-            GamePadButtons Buttons = mGamepad.Buttons;
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
             
             // Back is tested before B. Exit only requests shutdown and does not return early, so
             // the remaining checks still run this frame. Only the gamepad can exit from here
             // because no keyboard key is mapped to it.
-            if (Buttons.Back == ButtonState.Pressed) Exit();
+            if (gamePadButtons.Back == ButtonState.Pressed) Exit();
 
             if ((GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8) ||
                 (GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed) ||
@@ -73,11 +73,11 @@ namespace girlfriend
         /// </summary>
         void Updatepend5Screen()
         {
-            GamePadState mGamepad = GamePad.GetState(mPlayerOne);
-            GamePadButtons Buttons = mGamepad.Buttons;
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
 
             // Exit does not return early, so the B check below still runs this frame.
-            if (Buttons.Back == ButtonState.Pressed) Exit();
+            if (gamePadButtons.Back == ButtonState.Pressed) Exit();
 
             if ((GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8) ||
                 (GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed) ||
@@ -118,11 +118,11 @@ namespace girlfriend
         /// </summary>
         void Updatepend6Screen()
         {
-            GamePadState mGamepad = GamePad.GetState(mPlayerOne);
-            GamePadButtons Buttons = mGamepad.Buttons;
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
 
             // Exit does not return early, so the B check below still runs this frame.
-            if (Buttons.Back == ButtonState.Pressed) Exit();
+            if (gamePadButtons.Back == ButtonState.Pressed) Exit();
 
             if ((GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8) ||
                 (GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed) ||
@@ -163,11 +163,11 @@ namespace girlfriend
         /// </summary>
         void Updatepend7Screen()
         {
-            GamePadState mGamepad = GamePad.GetState(mPlayerOne);
-            GamePadButtons Buttons = mGamepad.Buttons;
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
 
             // Exit does not return early, so the B check below still runs this frame.
-            if (Buttons.Back == ButtonState.Pressed) Exit();
+            if (gamePadButtons.Back == ButtonState.Pressed) Exit();
 
             if ((GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8) ||
                 (GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed) ||
@@ -208,11 +208,11 @@ namespace girlfriend
         /// </summary>
         void Updatepend8Screen()
         {
-            GamePadState mGamepad = GamePad.GetState(mPlayerOne);
-            GamePadButtons Buttons = mGamepad.Buttons;
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
 
             // Exit does not return early, so the B check below still runs this frame.
-            if (Buttons.Back == ButtonState.Pressed) Exit();
+            if (gamePadButtons.Back == ButtonState.Pressed) Exit();
 
             if ((GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8) ||
                 (GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed) ||
@@ -253,11 +253,11 @@ namespace girlfriend
         /// </summary>
         void Updatepend9Screen()
         {
-            GamePadState mGamepad = GamePad.GetState(mPlayerOne);
-            GamePadButtons Buttons = mGamepad.Buttons;
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
 
             // Exit does not return early, so the B check below still runs this frame.
-            if (Buttons.Back == ButtonState.Pressed) Exit();
+            if (gamePadButtons.Back == ButtonState.Pressed) Exit();
 
             if ((GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8) ||
                 (GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed) ||
@@ -298,11 +298,11 @@ namespace girlfriend
         /// </summary>
         void Updatepend10Screen()
         {
-            GamePadState mGamepad = GamePad.GetState(mPlayerOne);
-            GamePadButtons Buttons = mGamepad.Buttons;
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
 
             // Exit does not return early, so the B check below still runs this frame.
-            if (Buttons.Back == ButtonState.Pressed) Exit();
+            if (gamePadButtons.Back == ButtonState.Pressed) Exit();
 
             if ((GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8) ||
                 (GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed) ||
@@ -343,11 +343,11 @@ namespace girlfriend
         /// </summary>
         void Updatepend11Screen()
         {
-            GamePadState mGamepad = GamePad.GetState(mPlayerOne);
-            GamePadButtons Buttons = mGamepad.Buttons;
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
 
             // Exit does not return early, so the B check below still runs this frame.
-            if (Buttons.Back == ButtonState.Pressed) Exit();
+            if (gamePadButtons.Back == ButtonState.Pressed) Exit();
 
             if ((GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8) ||
                 (GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed) ||
@@ -388,11 +388,11 @@ namespace girlfriend
         /// </summary>
         void Updatepend12Screen()
         {
-            GamePadState mGamepad = GamePad.GetState(mPlayerOne);
-            GamePadButtons Buttons = mGamepad.Buttons;
+            GamePadState gamePadState = GamePad.GetState(mPlayerOne);
+            GamePadButtons gamePadButtons = gamePadState.Buttons;
 
             // Exit does not return early, so the B check below still runs this frame.
-            if (Buttons.Back == ButtonState.Pressed) Exit();
+            if (gamePadButtons.Back == ButtonState.Pressed) Exit();
 
             if ((GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8) ||
                 (GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed) ||
