@@ -45,7 +45,7 @@ namespace girlfriend
                 // Input is read as held state, not as a fresh press, so this runs on every frame
                 // while A is down. The next screen does nothing on A, so a held A stops there
                 // instead of skipping further.
-                mCurrentScreen = Game1.ScreenState.kthdialog5;
+                mCurrentScreen = ScreenState.kthdialog5;
                 beep.Play();
             }
             if (gamePadState.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
@@ -77,7 +77,7 @@ namespace girlfriend
             if (gamePadState.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
                 // A held A stops here as well, because kthdialog6 does nothing on A.
-                mCurrentScreen = Game1.ScreenState.kthdialog6;
+                mCurrentScreen = ScreenState.kthdialog6;
                 beep.Play();
             }
             if (gamePadState.Buttons.B == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.B))
@@ -109,7 +109,7 @@ namespace girlfriend
             }
             if (gamePadState.Buttons.A == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.A))
             {
-                mCurrentScreen = Game1.ScreenState.thend8;
+                mCurrentScreen = ScreenState.thend8;
                 // MediaPlayer.Play replaces whatever song is playing, so any earlier song stops
                 // when the closing song starts.
                 MediaPlayer.Play(thsong);
@@ -136,7 +136,7 @@ namespace girlfriend
             }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8F || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left))
             {
-                mCurrentScreen = Game1.ScreenState.thend1;
+                mCurrentScreen = ScreenState.thend1;
                 beep.Play();
                 // The beep is a sound effect and the fail tune is a song, so both play at the same
                 // time.
@@ -146,7 +146,7 @@ namespace girlfriend
             {
                 // The next screen only leaves on A, so a Right still held into it does not skip
                 // the dialog line.
-                mCurrentScreen = Game1.ScreenState.thdialog2;
+                mCurrentScreen = ScreenState.thdialog2;
                 beep.Play();
             }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
@@ -174,13 +174,13 @@ namespace girlfriend
             }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8F || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left))
             {
-                mCurrentScreen = Game1.ScreenState.thend2;
+                mCurrentScreen = ScreenState.thend2;
                 beep.Play();
                 MediaPlayer.Play(failtune);
             }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8F || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right))
             {
-                mCurrentScreen = Game1.ScreenState.thdialog3;
+                mCurrentScreen = ScreenState.thdialog3;
                 beep.Play();
             }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
@@ -210,12 +210,12 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8F || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left))
             {
                 // thdialog4 only leaves on A, so a held Left does not carry past it.
-                mCurrentScreen = Game1.ScreenState.thdialog4;
+                mCurrentScreen = ScreenState.thdialog4;
                 beep.Play();
             }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8F || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right))
             {
-                mCurrentScreen = Game1.ScreenState.thend3;
+                mCurrentScreen = ScreenState.thend3;
                 beep.Play();
                 MediaPlayer.Play(failtune);
             }
@@ -244,13 +244,13 @@ namespace girlfriend
             }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8F || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left))
             {
-                mCurrentScreen = Game1.ScreenState.thend4;
+                mCurrentScreen = ScreenState.thend4;
                 beep.Play();
                 MediaPlayer.Play(failtune);
             }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8F || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right))
             {
-                mCurrentScreen = Game1.ScreenState.thdialog5;
+                mCurrentScreen = ScreenState.thdialog5;
                 beep.Play();
             }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
@@ -278,13 +278,13 @@ namespace girlfriend
             }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8F || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left))
             {
-                mCurrentScreen = Game1.ScreenState.thend5;
+                mCurrentScreen = ScreenState.thend5;
                 beep.Play();
                 MediaPlayer.Play(failtune);
             }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8F || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right))
             {
-                mCurrentScreen = Game1.ScreenState.thdialog6;
+                mCurrentScreen = ScreenState.thdialog6;
                 beep.Play();
             }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y < -0.8F || GamePad.GetState(mPlayerOne).DPad.Down == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Down))
@@ -313,20 +313,20 @@ namespace girlfriend
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.Y > 0.8F || GamePad.GetState(mPlayerOne).DPad.Up == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Up))
             {
                 // thdialog7 only leaves on A, so a held Up stops there.
-                mCurrentScreen = Game1.ScreenState.thdialog7;
+                mCurrentScreen = ScreenState.thdialog7;
                 beep.Play();
             }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X < -0.8F || GamePad.GetState(mPlayerOne).DPad.Left == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Left))
             {
                 // Left and Right lead to different ending screens, even though both play the same
                 // fail tune.
-                mCurrentScreen = Game1.ScreenState.thend7;
+                mCurrentScreen = ScreenState.thend7;
                 beep.Play();
                 MediaPlayer.Play(failtune);
             }
             if (GamePad.GetState(mPlayerOne).ThumbSticks.Left.X > 0.8F || GamePad.GetState(mPlayerOne).DPad.Right == ButtonState.Pressed || Keyboard.GetState().IsKeyDown(Keys.Right))
             {
-                mCurrentScreen = Game1.ScreenState.thend6;
+                mCurrentScreen = ScreenState.thend6;
                 beep.Play();
                 MediaPlayer.Play(failtune);
             }
